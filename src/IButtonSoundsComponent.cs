@@ -1,0 +1,10 @@
+using Robocraft.GUI;
+
+/// <summary>
+/// Separate hover and click sounds, both read-only.
+/// </summary>
+interface IButtonSoundsComponent
+{
+	UIButtonSounds GetHoverSound();
+	UIButtonSounds GetClickSound();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// A single settable distance factor.
+/// </summary>
+internal interface IDistanceFactor
+{
+    float distanceFactor { get; set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only downward angle force.
+/// </summary>
+internal interface IDownForce
+{
+    float downAngleForce { get; }
+}

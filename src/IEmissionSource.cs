@@ -1,0 +1,7 @@
+/// <summary>
+/// Returns the ega emission data.
+/// </summary>
+internal interface IEmissionSource
+{
+    ega GetEmission();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only float value. This interface has no setter.
+/// </summary>
+internal interface IFloatSource
+{
+    float GetValue();
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Single parameterless Initialize with no return value, so failures cannot be reported as a
+/// result.
+/// </summary>
+interface IInitializable
+{
+    void Initialize();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Caller chooses the parameter type; a mismatch is the implementer's concern.
+/// </summary>
+internal interface IInputParameterSource
+{
+    T GetInputParameters<T>();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Returns one integer value.
+/// </summary>
+internal interface IIntSource
+{
+    int GetIntValue();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// The item descriptor, read-only.
+/// </summary>
+internal interface IItemDescriptorHolder
+{
+    ItemDescriptor itemDescriptor { get; }
+}

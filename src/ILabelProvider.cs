@@ -1,0 +1,7 @@
+/// <summary>
+/// Returns the label to update.
+/// </summary>
+internal interface ILabelProvider
+{
+    UILabel GetLabel();
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Label text is write-only.
+/// </summary>
+internal interface ILabelText
+{
+    string label { set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// A single read-only maximum rate.
+/// </summary>
+interface ILevelRateComponent
+{
+	float levelMaxRate { get; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// The interface is read-only and gives no way to replace the returned model.
+/// </summary>
+interface IModelProvider
+{
+	mb GetModel();
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// A named integer, read-only.
+/// </summary>
+internal interface INamedIntValue
+{
+    string GetName();
+    int GetIntValue();
+}

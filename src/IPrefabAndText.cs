@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Two prefabs plus a string, all read-only.
+/// </summary>
+internal interface IPrefabAndText
+{
+    GameObject GetPrimaryPrefab();
+    GameObject GetSecondaryPrefab();
+    string GetText();
+}

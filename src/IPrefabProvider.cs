@@ -1,0 +1,11 @@
+using UnityEngine;
+
+/// <summary>
+/// Exposes two prefabs, A and B, through separate getters; no setters are declared.
+/// </summary>
+interface IPrefabProvider
+{
+    GameObject GetPrefabA();
+
+    GameObject GetPrefabB();
+}

@@ -1,0 +1,11 @@
+using Svelto.ES.Legacy;
+
+/// <summary>
+/// One float range with getter and setter; no bounds are enforced by this contract.
+/// </summary>
+interface IRangeSetting
+{
+    float GetRange();
+
+    void SetRange(float range);
+}

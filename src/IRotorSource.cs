@@ -1,0 +1,7 @@
+/// <summary>
+/// Rotor data, read-only.
+/// </summary>
+internal interface IRotorSource
+{
+    esr rotorData { get; }
+}

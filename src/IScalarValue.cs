@@ -1,0 +1,8 @@
+/// <summary>
+/// A single float value, readable and writable.
+/// </summary>
+internal interface IScalarValue
+{
+    float GetValue();
+    void SetValue(float value);
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// One float slope scalar, readable and writable.
+/// </summary>
+internal interface ISlopeState
+{
+    float currentSlopeScalar { get; set; }
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+internal interface ITeslaBladesSource
+{
+	GameObject teslaBladesParentGameObject { get; }
+}

@@ -1,0 +1,9 @@
+using Robocraft.GUI.Iteration2;
+
+/// <summary>
+/// data is an untyped object, so callers and implementers must agree on its runtime type.
+/// </summary>
+interface ITooltipPresenter : ada
+{
+	void ShowTooltip(UIWidget widget, object data, GenericTooltipArea.hee area);
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// Turn acceleration for light and heavy vehicles, both settable.
+/// </summary>
+internal interface ITurnAcceleration
+{
+    float turnAccelerationLight { get; set; }
+    float turnAccelerationHeavy { get; set; }
+}

@@ -1,0 +1,7 @@
+/// <summary>
+/// Read-only unsigned value, so it is never negative.
+/// </summary>
+internal interface IUintSource
+{
+    uint GetValue();
+}

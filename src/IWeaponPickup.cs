@@ -1,0 +1,10 @@
+using UnityEngine;
+
+/// <summary>
+/// A pickup is a scene object plus its display name.
+/// </summary>
+internal interface IWeaponPickup
+{
+    GameObject GetPickupObject();
+    string GetPickupName();
+}

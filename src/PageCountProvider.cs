@@ -1,0 +1,26 @@
+using Svelto.ServiceLayer;
+
+internal sealed class PageCountProvider : PagedDataBase
+{
+    public PageCountProvider(ProviderContext context, IServiceRequestFactory requestFactory, IPlayerLoader playerLoader, EventSink eventSink)
+        : base(context, requestFactory, playerLoader, eventSink)
+    {
+    }
+
+    public override int CountItems(int section)
+    {
+        if (section == 0)
+        {
+            // Reference null check: until page data loads, the section reports empty.
+            if ((object)pageData == null)
+            {
+                return 0;
+            }
+
+            return pageItems.Count;
+        }
+
+        // Only section zero ever holds entries.
+        return 0;
+    }
+}
