@@ -1,4 +1,3 @@
-using Robocraft.GUI;
 
 /// <summary>
 /// Separate hover and click sounds, both read-only.

@@ -1,4 +1,3 @@
-using Robocraft.GUI;
 
 /// <summary>
 /// ShowChat and HideChat sit apart from SetChatState. Incoming messages arrive through

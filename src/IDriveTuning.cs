@@ -11,4 +11,10 @@ internal interface IDriveTuning
     void SetGripFactor(float value);
     float GetTopSpeed();
     void SetTopSpeed(float value);
+    float GetSpeed();
+    void SetSpeed(float value);
+    float GetDrag();
+    void SetDrag(float value);
+    float GetSteering();
+    void SetSteering(float value);
 }

@@ -1,5 +1,4 @@
 using System;
-using Robocraft.GUI;
 using UnityEngine;
 
 /// <summary>

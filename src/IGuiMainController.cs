@@ -16,6 +16,9 @@ internal interface IGuiMainController
 	/// </summary>
 	IGuiScreenState AddOrGetGUIComponent(GuiScreens screen);
 	GuiScreens GetCurrentScreen();
+	void AddScreenToScreenChangeAction(System.Action action);
+	void RemoveScreenToScreenChangeAction(System.Action action);
+	void UpdateGui(GuiScreens screen);
 	ShortCutMode GetCurrentShortCutMode();
 	bool IsPopUpVisible();
 	void AddToStack(GuiScreens screen);

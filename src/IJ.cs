@@ -278,7 +278,7 @@ internal interface IInputDispatchers
 	Svelto.ECS.DispatchOnSet<Vector2> OnPointerSet();
 }
 
-internal interface IVisibilityState
+internal partial interface IVisibilityState
 {
 	/// <summary>
 	/// Listeners hear only actual changes of visibility, not repeated sets to the same state.

@@ -4,7 +4,7 @@ using Svelto.Tasks;
 /// <summary>
 /// Not shareable, unlike ILoadSharedDataRequest. Overrides are passed in through ApplyOverride.
 /// </summary>
-interface ILoadParametersRequest : IServiceRequest, IAnswerOnComplete<gpj>
+partial interface ILoadParametersRequest : IServiceRequest, IAnswerOnComplete<gpj>
 {
 	void Execute();
 	void ApplyOverride(ParameterOverride parameterOverride);

@@ -1,4 +1,3 @@
-using Robocraft.GUI.Iteration2;
 
 /// <summary>
 /// data is an untyped object, so callers and implementers must agree on its runtime type.

@@ -7,5 +7,7 @@ using UnityEngine;
 public enum ItemSize
 {
 	Small,
-	Medium
+	Medium,
+	T0,
+	NotAWeapon
 }

@@ -18,24 +18,24 @@ internal abstract class
     operationCode) { }
 
   public IServiceAnswer<T0> GetAnswer() {
-    return oow as IServiceAnswer<T0>;
+    return answer as IServiceAnswer<T0>;
   }
 
   public IServiceRequest SetAnswer(IServiceAnswer<T0> a) {
-    oow = a;
+    answer = a;
     return this;
   }
 
-  protected override void HandleResponse(
+  protected override void HandleOperationResponse(
     OperationResponse response) {
     T0 result = default(T0);
 
     // An exception from parsing or the call after it skips the success callback entirely.
     try {
       result = ParseResponse(response);
-      __nb6c963abc02a7d69f78ee068();
+      handleAlternativeBehaviour();
     } catch ( Exception ex ) {
-      __nacef20168f5d5a812e673241(ex);
+      handleException(ex);
       return;
     }
 

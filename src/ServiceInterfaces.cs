@@ -137,7 +137,7 @@ internal interface IPlatformAccountService
 	IEnumerator ChangeDisplayName(string displayName);
 }
 
-internal interface ILoadParametersRequest : IServiceRequest, IAnswerOnComplete<bvt>
+internal partial interface ILoadParametersRequest : IServiceRequest, IAnswerOnComplete<bvt>
 {
 	void ClearCache();
 }

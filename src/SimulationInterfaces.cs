@@ -345,7 +345,7 @@ internal interface IMotorizationSource
 	float fixedAcceleration { get; }
 }
 
-internal interface IVisibilityState
+internal partial interface IVisibilityState
 {
 	bool GetVisible();
 	void SetVisible(bool visible);

@@ -8,23 +8,23 @@ internal sealed class SurrenderCoolDownBasicModeMenu : CoolDownMenuBase
     }
 
     // Shows the surrender cool-down panel for the basic mode
-    public override void __n04b472ccd1e3378d84b60334()
+    public override void ShowSurrenderCoolDown()
     {
         PauseMenuWidget.SurrenderCoolDownBasicModeObject.SetActive(true);
     }
 
     // Opens the surrender page when the rules allow it and a player target is present
-    public override SurrenderResult __ndaa68ad43da9e12dddca8c0f()
+    public override SurrenderResult ResolveSurrenderAvailability()
     {
         // The && short-circuits, so the target check runs only when the match rules pass.
-        if (MatchRules.zeq() && TargetFilter.aith(Simulation.Hardware.Weapons.TargetType.Player, PlayerProvider.amep()))
+        if (MatchRules.IsSurrenderRestricted() && TargetFilter.Matches(Simulation.Hardware.Weapons.TargetType.Player, PlayerProvider.GetLocalPlayer()))
         {
-            PauseMenuWidget.Show(PauseMenuWidgetSimulation.hde.SurrenderCoolDown);
-            // Handled follows showing the page; a failed check returns Continue and leaves it
+            PauseMenuWidget.Show(PauseMenuWidgetSimulation.PauseMenuScreen.SurrenderCoolDown);
+            // CoolDownActive follows showing the page; a failed check returns Available and leaves it
             // closed.
-            return SurrenderResult.Handled;
+            return SurrenderResult.CoolDownActive;
         }
 
-        return SurrenderResult.Continue;
+        return SurrenderResult.Available;
     }
 }

@@ -290,11 +290,11 @@ internal sealed class WeaponUpgradeScreen : MultiEntityViewsEngine<LoadoutEntity
         // sounds do not carry over.
         StopEverything();
 
-        if (_guiService.currentGuiScreen == GuiScreens.BuildMode)
+        if (_guiService.GetCurrentScreen() == GuiScreens.BuildMode)
         {
             HandleEnterBuildMode();
         }
-        else if (_guiService.currentGuiScreen == GuiScreens.Garage)
+        else if (_guiService.GetCurrentScreen() == GuiScreens.Garage)
         {
             FasterReadOnlyList<LoadoutEntityView> entityViews = _entityViewsDB.QueryEntityViews<LoadoutEntityView>();
             TaskRunner.Instance.Run(HandleEnterGarage(entityViews));
@@ -547,7 +547,7 @@ internal sealed class WeaponUpgradeScreen : MultiEntityViewsEngine<LoadoutEntity
 
             // The animation starts only on the Garage screen. Elsewhere the previous values stay
             // shown until StopEverything rebuilds the GUI with current data.
-            if (_guiService.currentGuiScreen == GuiScreens.Garage)
+            if (_guiService.GetCurrentScreen() == GuiScreens.Garage)
             {
                 // The task is kept on the notifier so StopEverything can stop it.
                 allWeaponUpgradeEffectNotifierEntities[0].weaponUpgradeEffectNotifier.AnimationTask = TaskRunner.Instance.AllocateNewTaskRoutine().SetEnumeratorProvider(() => AnimateWeaponUpgradeScreen(currentWeaponUpgradeDataDic, weaponDescriptors, weaponUpgradeSelectionEntityViews));
