@@ -67,7 +67,7 @@ namespace DG.Tweening
 
             _elapsed += deltaTime;
             float progress = _duration > 0f && _elapsed < _duration ? _elapsed / _duration : 1f;
-            _setter(_startValue + (_endValue - _startValue) * progress);
+            _setter(progress >= 1f ? _endValue : _startValue + (_endValue - _startValue) * progress);
             if (_onUpdate != null) _onUpdate();
 
             if (progress >= 1f && active)
