@@ -79,20 +79,21 @@ public class WeaponUpgradeScreenTests
     }
 
     [Fact]
-    public void LoadoutWithoutWeaponOrModuleDeselectsAll()
+    public void LoadoutWithoutWeaponOrModuleLeavesTheUpgradeButtonEmpty()
     {
         GarageRun run = new GarageRun(GarageRun.Data(data =>
         {
             data.Remove("afterBattle");
             data["operations"]["21"]["0"] = new System.Text.Json.Nodes.JsonArray(0, 0, 0, 0, 0);
         }));
-        run.root.weaponButtons[0].IsSelected = true;
+        run.root.upgradeButton.LoadoutElementType = LoadoutElementType.Weapon;
 
         run.EnterGarageWhenReady();
         GarageRun.Frames();
 
         Assert.All(run.root.weaponButtons, button => Assert.Equal(LoadoutElementType.None, button.LoadoutElementType));
         Assert.Equal(LoadoutElementType.None, run.root.upgradeButton.LoadoutElementType);
+        Assert.DoesNotContain(run.root.weaponButtons, button => button.selectedHighlight.activeInHierarchy);
     }
 
     [Fact]
