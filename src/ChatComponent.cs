@@ -1,16 +1,14 @@
 /// <summary>
-/// A piece of chat: its text and the name of who sent it (null for the game's own text).
+/// A piece of chat: its text, given with the name of who sent it (null for the game's own text).
 /// </summary>
 internal abstract class ChatComponent
 {
     private readonly string _text;
 
-    private readonly string _senderName;
-
+    // No job reads the sender, so only the text is kept.
     protected ChatComponent(string text, string senderName)
     {
         _text = text;
-        _senderName = senderName;
     }
 
     public virtual bool IsHidden()

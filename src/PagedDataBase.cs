@@ -13,8 +13,6 @@ internal abstract class PagedDataBase
 {
     private readonly ProviderContext _context;
     private readonly IServiceRequestFactory _requestFactory;
-    private readonly IPlayerLoader _playerLoader;
-    private readonly EventSink _eventSink;
 
     protected IList<ItemListEntry> pageData;
     protected List<ItemListEntry> pageItems;
@@ -23,8 +21,6 @@ internal abstract class PagedDataBase
     {
         _context = context;
         _requestFactory = requestFactory;
-        _playerLoader = playerLoader;
-        _eventSink = eventSink;
     }
 
     public abstract int CountItems(int section);

@@ -18,10 +18,9 @@ namespace Fabric
 
         public readonly List<string> posted = new List<string>();
 
-        public bool PostEvent(string eventName, EventAction eventAction, object parameter, GameObject parentGameObject)
+        public void PostEvent(string eventName, EventAction eventAction, object parameter, GameObject parentGameObject)
         {
             posted.Add(eventAction + " " + eventName + " on " + parentGameObject.name);
-            return true;
         }
 
         public void SetParameter(string eventName, string parameterName, float value, GameObject parentGameObject)
