@@ -5,7 +5,6 @@ internal abstract class ChatComponent
 {
     private readonly string _text;
 
-    // No job reads the sender, so only the text is kept.
     protected ChatComponent(string text, string senderName)
     {
         _text = text;
