@@ -2,11 +2,13 @@
 // stand-in on the data file, runs the garage's composition root and its two stages (the battle is
 // applied between them), then delivers the player's input read from standard input, one command a
 // line, stepping frames after each and printing what the screen shows. First it shows the library
-// pieces (item descriptors, coloured chat text, surrender menus, paged item count, scoped index).
+// pieces (item descriptors, coloured chat text, surrender menus, the item descriptor operation, paged
+// item count, scoped index).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using ExitGames.Client.Photon;
 using Simulation.Hardware.Weapons;
 using Svelto.ServiceLayer;
 using Svelto.Tasks;
@@ -14,6 +16,21 @@ using UnityEngine;
 
 internal static class Program
 {
+    // The item descriptor operation: it reads the item names that the response holds in parameter 0.
+    private sealed class ItemNamesDescriptor : ItemDescriptor2
+    {
+        public int count;
+
+        public ItemNamesDescriptor() : base("Items", "DescribeItems", 2)
+        {
+        }
+
+        protected override void ProcessResponse(OperationResponse operationResponse)
+        {
+            count = ((object[])operationResponse.Parameters[0]).Length;
+        }
+    }
+
     // The game server stand-in listens in this process under this address.
     private const string SERVER_ADDRESS = "localhost";
     private const float FRAME_TIME = 1f / 30f;
@@ -179,6 +196,11 @@ internal static class Program
             }
         }
         ShowSurrenderMenus(true, false, 8);
+
+        Console.WriteLine("== server operations ==");
+        ItemNamesDescriptor itemNames = new ItemNamesDescriptor();
+        itemNames.SetAnswer(new ServiceAnswer(() => Console.WriteLine("operation 2 answered: {0} item names", itemNames.count),
+            failure => Console.WriteLine("operation 2 failed: {0} ({1}), alternative {2}", failure.reason, failure.detail, failure.alternativeText ?? "-"))).Execute();
 
         Console.WriteLine("== paged item count ==");
         ServiceRequestFactory requestFactory = new ServiceRequestFactory();

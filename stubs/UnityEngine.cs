@@ -68,15 +68,12 @@ namespace UnityEngine
 
     public struct AnimatorStateInfo
     {
-        public int shortNameHash;
-
         public float normalizedTime;
     }
 
     // Every state lasts one second, so the normalized time grows by speed per second of Time.time.
     public class Animator
     {
-        private int _state;
         private float _speed = 1f;
         private float _startTime;
         private float _startNormalizedTime;
@@ -105,14 +102,13 @@ namespace UnityEngine
 
         public void Play(int stateNameHash, int layer, float normalizedTime)
         {
-            _state = stateNameHash;
             _startNormalizedTime = normalizedTime;
             _startTime = Time.time;
         }
 
         public AnimatorStateInfo GetCurrentAnimatorStateInfo(int layerIndex)
         {
-            return new AnimatorStateInfo { shortNameHash = _state, normalizedTime = NormalizedTime() };
+            return new AnimatorStateInfo { normalizedTime = NormalizedTime() };
         }
 
         private float NormalizedTime()
