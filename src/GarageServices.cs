@@ -94,6 +94,11 @@ internal sealed class WeaponsChangedObserver
         _actions += action;
     }
 
+    public void RemoveAction(ObserverAction<WeaponsChangedEvent> action)
+    {
+        _actions -= action;
+    }
+
     public void Notify(ref WeaponsChangedEvent weaponsChanged)
     {
         if (_actions != null) _actions(ref weaponsChanged);

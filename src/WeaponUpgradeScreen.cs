@@ -85,6 +85,7 @@ internal sealed class WeaponUpgradeScreen : MultiEntityViewsEngine<LoadoutEntity
         _guiService.RemoveScreenToScreenChangeAction(OnScreenChanged);
         _mothershipReadySignal.RemoveAction(CheckForChangesInWeaponUpgrades);
         _upgradeStateSignal.RemoveAction(OnUpgradeStateChanged);
+        _weaponsChangedObserver.RemoveAction(OnWeaponsChanged);
     }
 
     protected override void Add(LoadoutEntityView entityView)
@@ -720,7 +721,7 @@ internal sealed class WeaponUpgradeScreen : MultiEntityViewsEngine<LoadoutEntity
 
             // Below the last power, xp is counted against the next power. Otherwise it is counted
             // against the current one.
-            if (itemEntityView.weaponButton.PowerIndex + 1 < maxItemPower)
+            if (itemEntityView.weaponButton.PowerIndex < maxItemPower)
             {
                 int nextIndex = itemEntityView.weaponButton.PowerIndex + 1;
                 maxXp = availablePowers[nextIndex].xp;
