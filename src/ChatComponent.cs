@@ -25,7 +25,7 @@ internal abstract class ChatComponent
         return false;
     }
 
-    protected string ariu()
+    protected string GetText()
     {
         return _text;
     }

@@ -5,14 +5,12 @@ using System.Text;
 /// </summary>
 internal sealed class ColouredChatMessage : ChatComponent
 {
-  public ColouredChatMessage(string a) : base(a, null)
+  public ColouredChatMessage(string text) : base(text, null)
   {
   }
 
-  [System.Runtime.CompilerServices.SpecialName]
   public override bool IsHidden() => false;
 
-  [System.Runtime.CompilerServices.SpecialName]
   public override bool IsMuted() => false;
 
   public override string ToString()
@@ -22,7 +20,7 @@ internal sealed class ColouredChatMessage : ChatComponent
     // The white colour code goes first so it applies to the text appended after it.
     stringBuilder.Append(ChatColours.GetColourString(ChatColours.ChatColour.White));
 
-    stringBuilder.Append(this.ariu());
+    stringBuilder.Append(GetText());
 
     return stringBuilder.ToString();
   }

@@ -12,9 +12,9 @@ internal sealed class ColouredText : ChatComponent {
     }
     public override string ToString() {
         System.Text.StringBuilder builder = new System.Text.StringBuilder();
-        // The white colour marker always goes first, ahead of whatever ariu() returns.
+        // The white colour marker always goes first, ahead of whatever GetText() returns.
         builder.Append(ChatColours.GetColourString(ChatColours.ChatColour.White));
-        builder.Append(ariu());
+        builder.Append(GetText());
         return builder.ToString();
     }
 }
