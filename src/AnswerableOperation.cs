@@ -5,8 +5,8 @@ using UnityEngine;
 
 internal abstract class AnswerableOperation : OperationRequestBase, IAnswerOnComplete
 {
-	public AnswerableOperation(string url, string paramsURL, int operationCode)
-		: base(url, paramsURL, operationCode)
+	public AnswerableOperation(string serviceName, string operationName, int operationCode)
+		: base(serviceName, operationName, operationCode)
 	{
 	}
 

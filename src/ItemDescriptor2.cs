@@ -1,15 +1,12 @@
 internal abstract class ItemDescriptor2 : AnswerableOperation {
-    public ItemDescriptor2(string name, string description, int id) : base(name, description, id) {
+    public ItemDescriptor2(string serviceName, string operationName, int operationCode) : base(serviceName, operationName, operationCode) {
     }
-    [System.Runtime.CompilerServices.SpecialName]
     protected override short OperationCode() {
         return 2;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     protected override string DisplayName() {
         return ResourceStrings.DescriptorDisplayName;
     }
-    [System.Runtime.CompilerServices.SpecialName]
     protected override byte Kind() {
         return 0;
     }

@@ -7,8 +7,8 @@ using System;
 #endregion
 
 internal abstract class
-  PhotonRequest<T0> : OperationRequestBase,
-                      IAnswerOnComplete<T0> {
+  PhotonRequest<T> : OperationRequestBase,
+                     IAnswerOnComplete<T> {
   public PhotonRequest(
     string serviceName,
     string operationName,
@@ -17,18 +17,18 @@ internal abstract class
     operationName,
     operationCode) { }
 
-  public IServiceAnswer<T0> GetAnswer() {
-    return answer as IServiceAnswer<T0>;
+  public IServiceAnswer<T> GetAnswer() {
+    return answer as IServiceAnswer<T>;
   }
 
-  public IServiceRequest SetAnswer(IServiceAnswer<T0> a) {
-    answer = a;
+  public IServiceRequest SetAnswer(IServiceAnswer<T> serviceAnswer) {
+    answer = serviceAnswer;
     return this;
   }
 
   protected override void HandleOperationResponse(
     OperationResponse response) {
-    T0 result = default(T0);
+    T result = default(T);
 
     // An exception from parsing or the call after it skips the success callback entirely.
     try {
@@ -45,6 +45,6 @@ internal abstract class
       GetAnswer().succeed(result);
   }
 
-  protected abstract T0 ParseResponse(
+  protected abstract T ParseResponse(
     OperationResponse response);
 }
