@@ -11,8 +11,8 @@ internal sealed class PageCountProvider : PagedDataBase
     {
         if (section == 0)
         {
-            // Reference null check: until page data loads, the section reports empty.
-            if ((object)pageData == null)
+            // Until page data loads, the section reports empty.
+            if (pageData == null)
             {
                 return 0;
             }
