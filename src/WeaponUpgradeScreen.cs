@@ -873,8 +873,6 @@ internal sealed class WeaponUpgradeScreen : MultiEntityViewsEngine<LoadoutEntity
 
     private void SetButtonAnimationTo(UpgradeButtonEntityView guiState, bool hasNewUpgrades, bool show)
     {
-        FasterReadOnlyList<MothershipEntityView> allWeaponUpgradeEffectNotifierEntities = _entityViewsDB.QueryEntityViews<MothershipEntityView>();
-
         Animator animator = guiState.upgradeButton.WeaponUpgradeButtonAnimator;
 
         if (show)
